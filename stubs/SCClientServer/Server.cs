@@ -215,7 +215,7 @@ namespace SCClientServer {
         
         private static XElement Fault(string message) {
             XNamespace soap = SoapNamespace;
-            return new XElement(soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", message));
+            return new XElement(soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", message), new XElement("detail"));
         }
         
         private void Answer(HttpListenerContext context, XElement body, HttpStatusCode status) {
@@ -237,7 +237,7 @@ namespace SCClientServer {
             if (gzip) {
                 context.Response.AddHeader("Content-Encoding", "gzip");
             }
-            context.Response.ContentLength64 = content.Length;
+            context.Response.SendChunked = true;
             context.Response.OutputStream.Write(content.GetBuffer(), 0, (int)content.Length);
             context.Response.Close();
         }
