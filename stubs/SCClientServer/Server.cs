@@ -112,6 +112,7 @@ namespace SCClientServer {
             this.Clients.TryGetValue(clientID, out client);
             object result = null;
             string received = "";
+            string fault = null;
             if (operation == "RegisterClient" || operation == "RegisterClientEx") {
                 clientID = Guid.NewGuid();
                 client = new RegisteredClient { Info = Read<ClientInfo>(call, "clientInfo") ?? new ClientInfo(), OUFullPath = Read<string>(call, "ouFullPath") };
@@ -130,9 +131,7 @@ namespace SCClientServer {
                 received = (client == null) ? "unregistered" : client.Commands.Count + " commands queued";
             }
             else if (client == null) {
-                Console.WriteLine("{0} {1}: not registered", operation, clientID);
-                this.Answer(context, Fault("Client " + clientID + " is not registered."), HttpStatusCode.InternalServerError);
-                return;
+                fault = "Client " + clientID + " is not registered.";
             }
             else if (operation == "StartCommand") {
                 long commandID = Read<long>(call, "commandID");
@@ -176,11 +175,13 @@ namespace SCClientServer {
                 result = new SignatureDatabaseInfo();
             }
             else {
-                Console.WriteLine("{0} {1}: unknown operation", operation, clientID);
-                this.Answer(context, Fault("Unknown operation " + operation + "."), HttpStatusCode.InternalServerError);
+                fault = "Unknown operation " + operation + ".";
+            }
+            Console.WriteLine("{0} {1}: {2}", operation, clientID, fault ?? received);
+            if (fault != null) {
+                this.Answer(context, Fault(fault), HttpStatusCode.InternalServerError);
                 return;
             }
-            Console.WriteLine("{0} {1}: {2}", operation, clientID, received);
             XElement response = new XElement(operation + "Response");
             if (result != null) {
                 XDocument resultDocument = new XDocument();
