@@ -11,8 +11,9 @@ namespace Example {
             Guid clientID = service.RegisterClient(new ClientInfo { HostName = Environment.MachineName, OS = Environment.OSVersion.ToString() }, null);
             Console.WriteLine("RegisterClient: {0}", clientID);
             MessageResponse status = service.SendClientStatus(clientID, new MessageRequest());
-            Console.WriteLine("SendClientStatus: {0}, {1} commands", status.ClientStatus, (status.CommandList == null) ? 0 : status.CommandList.Length);
-            foreach (ClientCommandInfo command in status.CommandList ?? new ClientCommandInfo[0]) {
+            ClientCommandInfo[] commands = status.CommandList ?? new ClientCommandInfo[0];
+            Console.WriteLine("SendClientStatus: {0}, {1} commands", status.ClientStatus, commands.Length);
+            foreach (ClientCommandInfo command in commands) {
                 DateTime startTime = DateTime.Now;
                 service.StartCommand(clientID, command.CommandType, command.ClientCommandID, startTime);
                 Console.WriteLine("StartCommand: {0} #{1}", command.CommandType, command.ClientCommandID);

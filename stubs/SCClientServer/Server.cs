@@ -224,20 +224,17 @@ namespace SCClientServer {
             XDocument envelope = new XDocument(new XElement(soap + "Envelope",
                 new XAttribute(XNamespace.Xmlns + "soap", SoapNamespace), new XElement(soap + "Body", body)));
             MemoryStream content = new MemoryStream();
-            bool gzip = (context.Request.Headers["Accept-Encoding"] ?? "").Contains("gzip");
-            if (gzip) {
+            if ((context.Request.Headers["Accept-Encoding"] ?? "").Contains("gzip")) {
                 using (GZipStream stream = new GZipStream(content, CompressionMode.Compress, true)) {
                     envelope.Save(stream);
                 }
+                context.Response.AddHeader("Content-Encoding", "gzip");
             }
             else {
                 envelope.Save(content);
             }
             context.Response.StatusCode = (int)status;
             context.Response.ContentType = "text/xml; charset=utf-8";
-            if (gzip) {
-                context.Response.AddHeader("Content-Encoding", "gzip");
-            }
             context.Response.SendChunked = true;
             context.Response.OutputStream.Write(content.GetBuffer(), 0, (int)content.Length);
             context.Response.Close();
